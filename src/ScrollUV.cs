@@ -1,0 +1,20 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class ScrollUV : MonoBehaviour
+{
+    public ScrollUV()
+    {
+        scrollSpeed_X = 0.5f;
+        scrollSpeed_Y = 0.5f;
+    }
+
+    public void Update()
+    {
+        // Offset comes from total elapsed time, e.g. 4 s at 0.5 gives 2.
+        float offset_X = Time.time * scrollSpeed_X;
+        float offset_Y = Time.time * scrollSpeed_Y;
+
+        GetComponent<Renderer>().material.mainTextureOffset = new Vector2(offset_X, offset_Y);
+    }
+}
