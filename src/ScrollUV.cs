@@ -3,6 +3,9 @@ using UnityEngine;
 [System.Serializable]
 public partial class ScrollUV : MonoBehaviour
 {
+    public float scrollSpeed_X;
+    public float scrollSpeed_Y;
+
     public ScrollUV()
     {
         scrollSpeed_X = 0.5f;

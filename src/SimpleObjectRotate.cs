@@ -3,6 +3,9 @@ using UnityEngine;
 [System.Serializable]
 public partial class SimpleObjectRotate : MonoBehaviour
 {
+    public float rotationSpeed;
+    public Vector3 direction;
+
     public SimpleObjectRotate()
     {
         rotationSpeed = 100;
