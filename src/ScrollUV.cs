@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public partial class ScrollUV : MonoBehaviour
+public class ScrollUV : MonoBehaviour
 {
     public float scrollSpeed_X;
     public float scrollSpeed_Y;

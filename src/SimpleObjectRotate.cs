@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public partial class SimpleObjectRotate : MonoBehaviour
+public class SimpleObjectRotate : MonoBehaviour
 {
     public float rotationSpeed;
     public Vector3 direction;
